@@ -1,4 +1,3 @@
-using AdministracionSGD.Modelos.Vehiculos;
 using Shared.Modelos;
 using System.Collections.Generic;
 

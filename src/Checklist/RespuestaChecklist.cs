@@ -1,4 +1,3 @@
-using AdministracionSGD.Modelos.Vehiculos;
 using Shared.Modelos;
 
 namespace AdministracionSGD.Modelos.Checklist
