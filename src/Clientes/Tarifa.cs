@@ -20,8 +20,8 @@ namespace AdministracionSGD.Modelos.Clientes
         public bool? Dedicado { get; set; }
         public int? Iva { get; set; }
         public string? Colaborador { get; set; }
-        public System.DateTime? FechaVigenciaInicial { get; set; }
-        public System.DateTime? FechaVigenciaFinal { get; set; }
+        public DateTime? FechaVigenciaInicial { get; set; }
+        public DateTime? FechaVigenciaFinal { get; set; }
         public string Usuario { get; set; } = null!;
         /// <summary>
         /// Nullable navigation despite the null! initializer, so callers must check it before use.
