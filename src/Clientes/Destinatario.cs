@@ -23,16 +23,16 @@ namespace AdministracionSGD.Modelos.Clientes
         public string Localidad { get; set; } = null!;
         public string Municipio { get; set; } = null!;
         public string Estado { get; set; } = null!;
-        /// <summary>
-        /// Latitud and Longitud below are separate strings; this field and Geolocalizacion hold the
-        /// location in other forms, and nothing here keeps them in step.
-        /// </summary>
         public string Pais { get; set; } = null!;
         /// <summary>
         /// Stored as an int, so a postal code with leading zeros loses them; format it back to
         /// fixed width when displaying.
         /// </summary>
         public int? CodigoPostal { get; set; }
+        /// <summary>
+        /// Latitud and Longitud below are separate strings; this field and Geolocalizacion hold the
+        /// location in other forms, and nothing here keeps them in step.
+        /// </summary>
         public string? Coordenadas { get; set; }
         public bool? RecepcionCita { get; set; }
         public string? VentanaAtencion { get; set; }
